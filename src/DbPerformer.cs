@@ -967,6 +967,7 @@ namespace CreateAstronomyDatabase
          dic = new Dictionary<string, Guid>();
          invert = new Dictionary<Guid, string>();
          DataSetAstrometryTableAdapters.SelectCCDMIdTableAdapter ad = new DataSetAstrometryTableAdapters.SelectCCDMIdTableAdapter();
+         ad.Connection = connection;
          DataSetAstrometry.SelectCCDMIdDataTable t = ad.GetData();
          foreach (DataSetAstrometry.SelectCCDMIdRow row in t.Rows)
             {
