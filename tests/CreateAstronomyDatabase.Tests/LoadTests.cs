@@ -88,10 +88,10 @@ namespace CreateAstronomyDatabase.Tests
          Assert.Equal(2, Convert.ToInt32(scalar(performer, "SELECT COUNT(*) FROM solar_ha")));
          Assert.Equal(2, Convert.ToInt32(scalar(performer, "SELECT COUNT(*) FROM solar_t")));
 
-         DataTable cor = server.Query(performer.Database, "SELECT S, Count, correlation FROM h_dm_cor WHERE CCDM = '00000-1930'");
-         Assert.Equal(1, cor.Rows.Count);
-         Assert.Equal(8, (int)cor.Rows[0]["Count"]);
-         double[] correlation = (double[])new BinaryFormatter().Deserialize(new MemoryStream((byte[])cor.Rows[0]["correlation"]));
+         DataRow[] cor = server.Query(performer.Database, "SELECT CCDM, Count, correlation FROM h_dm_cor").Select("CCDM = '00000-1930'");
+         Assert.Single(cor);
+         Assert.Equal(8, (int)cor[0]["Count"]);
+         double[] correlation = (double[])new BinaryFormatter().Deserialize(new MemoryStream((byte[])cor[0]["correlation"]));
          Assert.Equal(8, correlation.Length);
          Assert.Equal(Math.Sin(-450.0 / 349.5 * Math.PI / 180.0), correlation[0], 12);
          Assert.Equal(Math.Sin(-441.0 / 349.5 * Math.PI / 180.0), correlation[3], 12);
