@@ -7,6 +7,7 @@ dotnet build src -v q -nologo
 dotnet build stubs/SqlServerStandIn -v q -nologo
 mkdir -p data
 dotnet stubs/SqlServerStandIn/bin/Debug/net10.0/SqlServerStandIn.dll data 1433 > data/standin.log &
-trap 'kill $!' EXIT
-until grep -q listening data/standin.log; do sleep 0.2; done
+standin=$!
+trap 'kill $standin' EXIT
+until grep -q listening data/standin.log; do kill -0 $standin; sleep 0.2; done
 LANG=ru_RU.UTF-8 NTLM_USER_FILE="$PWD/stubs/ntlm_user_file" mono src/bin/Debug/net48/CreateAstronomyDatabase.exe
