@@ -14499,10 +14499,6 @@ namespace CreateAstronomyDatabase.DataSetAstrometryTableAdapters {
         private global::System.Data.SqlClient.SqlConnection _connection;
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public h_dm_comTableAdapter() {
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Data.SqlClient.SqlDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
@@ -14735,10 +14731,6 @@ namespace CreateAstronomyDatabase.DataSetAstrometryTableAdapters {
         private global::System.Data.SqlClient.SqlConnection _connection;
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public h_dm_corTableAdapter() {
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Data.SqlClient.SqlDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
@@ -14871,10 +14863,6 @@ namespace CreateAstronomyDatabase.DataSetAstrometryTableAdapters {
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
 
         private global::System.Data.SqlClient.SqlConnection _connection;
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public hip_dm_gTableAdapter() {
-        }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Data.SqlClient.SqlDataAdapter Adapter {
@@ -15011,10 +14999,6 @@ namespace CreateAstronomyDatabase.DataSetAstrometryTableAdapters {
         private global::System.Data.SqlClient.SqlConnection _connection;
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public hip_dm_vTableAdapter() {
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Data.SqlClient.SqlDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
@@ -15122,10 +15106,6 @@ namespace CreateAstronomyDatabase.DataSetAstrometryTableAdapters {
         private global::System.Data.SqlClient.SqlConnection _connection;
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public hip_dm_xTableAdapter() {
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Data.SqlClient.SqlDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
@@ -15208,10 +15188,6 @@ namespace CreateAstronomyDatabase.DataSetAstrometryTableAdapters {
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
 
         private global::System.Data.SqlClient.SqlConnection _connection;
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public hip_mainTableAdapter() {
-        }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Data.SqlClient.SqlDataAdapter Adapter {
@@ -15819,10 +15795,6 @@ namespace CreateAstronomyDatabase.DataSetAstrometryTableAdapters {
         private global::System.Data.SqlClient.SqlConnection _connection;
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public hip_va_1TableAdapter() {
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Data.SqlClient.SqlDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
@@ -16040,10 +16012,6 @@ namespace CreateAstronomyDatabase.DataSetAstrometryTableAdapters {
         private global::System.Data.SqlClient.SqlConnection _connection;
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public hip_va_2TableAdapter() {
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Data.SqlClient.SqlDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
@@ -16246,10 +16214,6 @@ namespace CreateAstronomyDatabase.DataSetAstrometryTableAdapters {
         private global::System.Data.SqlClient.SqlConnection _connection;
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public solar_hpTableAdapter() {
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Data.SqlClient.SqlDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
@@ -16335,10 +16299,6 @@ namespace CreateAstronomyDatabase.DataSetAstrometryTableAdapters {
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
 
         private global::System.Data.SqlClient.SqlConnection _connection;
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public tyc_mainTableAdapter() {
-        }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Data.SqlClient.SqlDataAdapter Adapter {
@@ -16808,10 +16768,6 @@ namespace CreateAstronomyDatabase.DataSetAstrometryTableAdapters {
         private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public SelectCCDMIdTableAdapter() {
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Data.SqlClient.SqlDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
@@ -16895,10 +16851,6 @@ namespace CreateAstronomyDatabase.DataSetAstrometryTableAdapters {
         private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public SelectHIPIdNumberTableAdapter() {
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Data.SqlClient.SqlDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
@@ -16978,10 +16930,6 @@ namespace CreateAstronomyDatabase.DataSetAstrometryTableAdapters {
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
 
         private global::System.Data.SqlClient.SqlConnection _connection;
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public solar_tTableAdapter() {
-        }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Data.SqlClient.SqlDataAdapter Adapter {
@@ -17091,10 +17039,6 @@ namespace CreateAstronomyDatabase.DataSetAstrometryTableAdapters {
         private global::System.Data.SqlClient.SqlConnection _connection;
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public solar_haTableAdapter() {
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Data.SqlClient.SqlDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
@@ -17178,10 +17122,6 @@ namespace CreateAstronomyDatabase.DataSetAstrometryTableAdapters {
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
 
         private global::System.Data.SqlClient.SqlConnection _connection;
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public hip_dm_oTableAdapter() {
-        }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Data.SqlClient.SqlDataAdapter Adapter {

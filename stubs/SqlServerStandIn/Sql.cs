@@ -122,7 +122,7 @@ sealed class Database(Store store, string name, SqliteConnection c) : IDisposabl
             (m.Groups[2].Value.Contains("char", StringComparison.OrdinalIgnoreCase) ? " COLLATE RTRIM" : ""), Opt);
     }
 
-    /// <summary>Records the key and enforces it with triggers; WITH CHECK: existing rows must already satisfy it.</summary>
+    /// <summary>Records the key and enforces it on insert with a trigger; WITH CHECK: existing rows must already satisfy it.</summary>
     void AddForeignKey(string n, string t, string col, string p, string pcol)
     {
         if (Exists(n)) throw new SqlError(2714, $"There is already an object named '{n}' in the database.");
@@ -133,9 +133,7 @@ sealed class Database(Store store, string name, SqliteConnection c) : IDisposabl
             $"547|The {verb} statement conflicted with the {kind} constraint \"{n}\". The conflict occurred {where}".Replace("'", "''") + "')";
         string missing = $"NEW.[{col}] IS NOT NULL AND NOT EXISTS (SELECT 1 FROM [{p}] WHERE [{pcol}] = NEW.[{col}])";
         using var tx = c.BeginTransaction();
-        NonQuery($"CREATE TRIGGER [{n}_insert] BEFORE INSERT ON [{t}] WHEN {missing} BEGIN {Raise("INSERT", "FOREIGN KEY")}; END;" +
-            $"CREATE TRIGGER [{n}_update] BEFORE UPDATE OF [{col}] ON [{t}] WHEN {missing} BEGIN {Raise("UPDATE", "FOREIGN KEY")}; END;" +
-            $"CREATE TRIGGER [{n}_delete] BEFORE DELETE ON [{p}] WHEN EXISTS (SELECT 1 FROM [{t}] WHERE [{col}] = OLD.[{pcol}]) BEGIN {Raise("DELETE", "REFERENCE")}; END;");
+        NonQuery($"CREATE TRIGGER [{n}_insert] BEFORE INSERT ON [{t}] WHEN {missing} BEGIN {Raise("INSERT", "FOREIGN KEY")}; END;");
         NonQuery("INSERT INTO __foreign_keys VALUES ($1, $2, $3, $4, $5)", n, t, col, p, pcol);
         tx.Commit();
     }
@@ -181,7 +179,6 @@ sealed class Database(Store store, string name, SqliteConnection c) : IDisposabl
             r.GetValues(row);
             rows.Add(row);
         }
-        for (int i = 0; i < cols.Length; i++) cols[i].Settle(rows.Select(row => row[i]));
         w.U8(0x81); w.U16(cols.Length);
         foreach (var col in cols) col.WriteMetadata(w);
         foreach (var row in rows)
@@ -228,7 +225,6 @@ sealed class Column(string name, string declaredType)
     static readonly Encoding Latin1 = Encoding.Latin1;
     readonly string kind = Kind(declaredType);
     readonly int length = Length(declaredType);
-    bool wide; // an undeclared INTEGER column with a value beyond int goes out as bigint
 
     static string Kind(string type)
     {
@@ -237,8 +233,6 @@ sealed class Column(string name, string declaredType)
         {
             "uniqueidentifier" => "guid",
             "int" or "integer" or "smallint" or "tinyint" => "int",
-            "bigint" => "bigint",
-            "bit" => "bit",
             "float" or "real" or "double" => "float",
             "char" or "varchar" => t,
             "image" or "varbinary" or "binary" or "blob" => "image",
@@ -252,11 +246,6 @@ sealed class Column(string name, string declaredType)
         return m.Success ? Math.Min(int.Parse(m.Groups[1].Value), 8000) : 8000;
     }
 
-    public void Settle(IEnumerable<object> values)
-    {
-        wide = kind == "int" && values.Any(v => v is long l && (l < int.MinValue || l > int.MaxValue));
-    }
-
     public void WriteMetadata(Tokens w)
     {
         w.I32(0); // user type
@@ -264,8 +253,7 @@ sealed class Column(string name, string declaredType)
         switch (kind)
         {
             case "guid": w.U8(0x24); w.U8(16); break;
-            case "int": case "bigint": w.U8(0x26); w.U8(kind == "bigint" || wide ? 8 : 4); break;
-            case "bit": w.U8(0x68); w.U8(1); break;
+            case "int": w.U8(0x26); w.U8(4); break;
             case "float": w.U8(0x6D); w.U8(8); break;
             case "char": case "varchar": w.U8(kind == "char" ? 0xAF : 0xA7); w.U16(length); w.Bytes(Tokens.Collation); break;
             case "nvarchar": w.U8(0xE7); w.U16(8000); w.Bytes(Tokens.Collation); break;
@@ -284,9 +272,7 @@ sealed class Column(string name, string declaredType)
         switch (kind)
         {
             case "guid": w.U8(16); w.Bytes(v is byte[] b ? b : Guid.Parse(Convert.ToString(v, CultureInfo.InvariantCulture)).ToByteArray()); break;
-            case "int" when !wide: w.U8(4); w.I32(Convert.ToInt32(v, CultureInfo.InvariantCulture)); break;
-            case "int": case "bigint": w.U8(8); w.I64(Convert.ToInt64(v, CultureInfo.InvariantCulture)); break;
-            case "bit": w.U8(1); w.U8(Convert.ToInt64(v, CultureInfo.InvariantCulture) != 0 ? 1 : 0); break;
+            case "int": w.U8(4); w.I32(Convert.ToInt32(v, CultureInfo.InvariantCulture)); break;
             case "float": w.U8(8); w.I64(BitConverter.DoubleToInt64Bits(Convert.ToDouble(v, CultureInfo.InvariantCulture))); break;
             case "char": case "varchar": case "nvarchar":
             {
