@@ -5,6 +5,7 @@ using System.Data;
 using System.Data.Common;
 using System.Xml;
 using System.IO;
+using System.Globalization;
 
 namespace CreateAstronomyDatabase
    {
@@ -15,18 +16,17 @@ namespace CreateAstronomyDatabase
       #region some service methods
       private char[] sep = "|".ToCharArray();
       /// <summary>
-      /// Turns a catalogue number into the form double.Parse reads under the current culture, which
-      /// these callers expect to use a comma as the decimal separator. For example "-.25" becomes
-      /// "-0,25" and "12." becomes "12,0".
+      /// Turns a catalogue number into the form double.Parse reads under the current culture: the
+      /// point becomes the culture's decimal separator. For example, under a culture with a decimal
+      /// comma, "-.25" becomes "-0,25" and "12." becomes "12,0".
       /// </summary>
       string trans(string str)
          {
          string res = str;
-         // Only a "-." at the very start gets the leading zero, because Substring(2) drops the
-         // first two characters and puts "-0." in their place.
+         // A "-." gets the leading zero wherever it stands, so padded fields keep their spaces.
          if (res.IndexOf("-.")>=0)
-            res = "-0." + res.Substring(2);
-         res = res.Replace('.', ',');
+            res = res.Replace("-.", "-0.");
+         res = res.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator);
          // An empty field skips this check and stays empty, so the parse that follows fails on it.
          if (res.Length>0)
             if (res[res.Length-1]==',')
@@ -61,7 +61,7 @@ namespace CreateAstronomyDatabase
          }
       /// <summary>
       /// Integer form of transDUndef. A blank or non-integer field gives null. Because trans turns
-      /// '.' into ',', a field holding a decimal point does not parse here either.
+      /// '.' into the decimal separator, a field holding a decimal point does not parse here either.
       /// </summary>
       int? transIUndef(string str, StreamWriter wr)
          {
@@ -1440,12 +1440,11 @@ namespace CreateAstronomyDatabase
          }
 
       /// <summary>
-      /// Turns a string of three-character groups into a list of sines. Each group only has to
-      /// parse as an int. The stored value depends on the group's offset cur: l = (cur - 450) /
-      /// 349.5 degrees, then sin(l). For example cur = 0 gives -1.2876° and about -0.02247, and cur
-      /// = 450 gives 0. Decoding stops at the first group that is not an integer, or exactly at the
-      /// end. An empty string, or one whose length is not a multiple of 3, makes the Substring
-      /// outside the try throw out of Get.
+      /// Turns a string of three-character groups into a list of sines. Each group is parsed as an
+      /// int v, and the stored value is l = (v - 450) / 349.5 degrees, then sin(l). For example
+      /// v = 0 gives -1.2876° and about -0.02247, and v = 450 gives 0. Decoding stops at the first
+      /// group that is not an integer, or exactly at the end. An empty string, or one whose length
+      /// is not a multiple of 3, makes the Substring outside the try throw out of Get.
       /// </summary>
       private List<double> Get(string s)
          {
@@ -1459,8 +1458,8 @@ namespace CreateAstronomyDatabase
             s2.Trim();
             try
                {
-               int v = int.Parse(s2); //just chekc if String to int correct
-               double l = (cur-450.0)/349.5;
+               int v = int.Parse(s2);
+               double l = (v-450.0)/349.5;
                l = l * Math.PI / 180.0;
                double d = Math.Sin(l);
                lst.Add(d);

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
 using Xunit;
@@ -93,9 +94,10 @@ namespace CreateAstronomyDatabase.Tests
          Assert.Equal(8, (int)cor[0]["Count"]);
          double[] correlation = (double[])new BinaryFormatter().Deserialize(new MemoryStream((byte[])cor[0]["correlation"]));
          Assert.Equal(8, correlation.Length);
-         Assert.Equal(Math.Sin(-450.0 / 349.5 * Math.PI / 180.0), correlation[0], 12);
-         Assert.Equal(Math.Sin(-441.0 / 349.5 * Math.PI / 180.0), correlation[3], 12);
-         Assert.Equal(Math.Sin(-450.0 / 349.5 * Math.PI / 180.0), correlation[7], 12);
+         // Each value is decoded from its own group: 100, -20, 005, 033 | -12, 044, -07 | 018.
+         Assert.Equal(Math.Sin((100 - 450.0) / 349.5 * Math.PI / 180.0), correlation[0], 12);
+         Assert.Equal(Math.Sin((33 - 450.0) / 349.5 * Math.PI / 180.0), correlation[3], 12);
+         Assert.Equal(Math.Sin((18 - 450.0) / 349.5 * Math.PI / 180.0), correlation[7], 12);
          }
 
       [Fact]
@@ -109,6 +111,22 @@ namespace CreateAstronomyDatabase.Tests
          Assert.Equal(1, (int)stars.Rows[0]["HIP"]);
          Assert.Equal(DBNull.Value, stars.Rows[1]["HIP"]);
          Assert.Equal(DBNull.Value, stars.Rows[1]["Plx"]);
+         Assert.Equal(11.32, (double)stars.Rows[1]["Vmag"], 10);
+         Assert.Equal(-0.25, (double)stars.Rows[2]["Fs"], 10);
+
+         // The same file read under a culture whose decimal separator is a point.
+         CultureInfo culture = CultureInfo.CurrentCulture;
+         CultureInfo.CurrentCulture = new CultureInfo("en-US");
+         try
+            {
+            performer = newPerformer(data);
+            pressUntilLoaded(performer.saveTycho);
+            }
+         finally
+            {
+            CultureInfo.CurrentCulture = culture;
+            }
+         stars = server.Query(performer.Database, "SELECT Vmag, Fs FROM tyc_main ORDER BY RAdeg");
          Assert.Equal(11.32, (double)stars.Rows[1]["Vmag"], 10);
          Assert.Equal(-0.25, (double)stars.Rows[2]["Fs"], 10);
          }
