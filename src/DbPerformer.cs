@@ -117,8 +117,14 @@ namespace CreateAstronomyDatabase
          comm.CommandType = CommandType.Text;
          comm.CommandText = "CREATE DATABASE " + new SqlCommandBuilder().QuoteIdentifier(db);
          conn.Open();
-         comm.ExecuteNonQuery();
-         conn.Close();
+         try
+            {
+            comm.ExecuteNonQuery();
+            }
+         finally
+            {
+            conn.Close();
+            }
          }
       /// <summary>
       /// Runs one batch on its own open/close cycle. An empty string is skipped, so callers can
@@ -129,8 +135,14 @@ namespace CreateAstronomyDatabase
          if (s.Length == 0) return;
          comm.CommandText = s;
          conn.Open();
-         comm.ExecuteNonQuery(); 
-         conn.Close();
+         try
+            {
+            comm.ExecuteNonQuery(); 
+            }
+         finally
+            {
+            conn.Close();
+            }
          }
       /// <summary>
       /// Creates every table, stored procedure and foreign key the loaders use. Each CREATE sits
@@ -411,7 +423,7 @@ namespace CreateAstronomyDatabase
             // exist.
             s += "IF NOT EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'[dbo].[SelectHipCCDM]') AND type in (N'P', N'PC')) ";
             s += "BEGIN ";
-            s += "EXEC dbo.sp_executesql @statement = N'CREATE PROCEDURE [dbo].[SelectHipCCDM] AS SELECT CCDM, HipId FROM hp_dm_com RETURN'  ";
+            s += "EXEC dbo.sp_executesql @statement = N'CREATE PROCEDURE [dbo].[SelectHipCCDM] AS SELECT CCDM, HipId FROM h_dm_com RETURN'  ";
             s += "END ";
             execStr(s, comm, conn);
             s = "";
@@ -2205,8 +2217,9 @@ namespace CreateAstronomyDatabase
       #region connection
       /// <summary>
       /// Never returns false. If the connection opens it returns true. If opening fails it tries to
-      /// create the database and throws either way, asking the user to run the action again now
-      /// that the database should exist. The connection opened here is not the one the loaders use.
+      /// create the database and throws: once it is created, asking the user to run the action
+      /// again; when creating it fails, with that error. The connection opened here is closed at
+      /// once and is not the one the loaders use.
       /// </summary>
       internal bool ConnectionExists
          {
@@ -2214,7 +2227,7 @@ namespace CreateAstronomyDatabase
             {
             try
                {
-               connection.Open();
+               using (SqlConnection conn = connection) conn.Open();
                return true;
                }
             catch (Exception)
@@ -2226,7 +2239,7 @@ namespace CreateAstronomyDatabase
                   }
                catch (Exception e)
                   {
-                  throw new Exception("Press button once again");
+                  throw;
                   }
                }
             }
@@ -2234,7 +2247,8 @@ namespace CreateAstronomyDatabase
       /// <summary>
       /// Never returns false. Reading hip checks that the hip_main table and the SelectHIPIdNumber
       /// procedure exist. On success the cache is cleared so the map is read again after hip_main
-      /// loads. On failure it builds the structure and throws, so the user runs the action again.
+      /// loads. When the server fails the read, as on missing structure, it builds the structure
+      /// and throws, so the user runs the action again; any other failure is thrown as it is.
       /// </summary>
       internal bool DBExists
          {
@@ -2246,7 +2260,7 @@ namespace CreateAstronomyDatabase
                hipglo=null;
                return true;
                }
-            catch (Exception e)
+            catch (SqlException e)
                {
                hipglo = null;
                createStructure();
