@@ -12,7 +12,6 @@ namespace CreateAstronomyDatabase
    class DbPerformer
       {
       StreamWriter wr = null;
-      StreamWriter wrN = null;
       #region some service methods
       private char[] sep = "|".ToCharArray();
       /// <summary>
@@ -839,7 +838,7 @@ namespace CreateAstronomyDatabase
          DataSetAstrometryTableAdapters.solar_tTableAdapter adapter = new CreateAstronomyDatabase.DataSetAstrometryTableAdapters.solar_tTableAdapter();
          adapter.Connection = connection;
          StreamReader reader = new StreamReader(filename);
-         int n = -1, cur = 0;
+         int n = -1;
          while (true)
             {
             string str = reader.ReadLine();
@@ -887,7 +886,6 @@ namespace CreateAstronomyDatabase
             // twice doubles the rows.
             adapter.Insert(Uid, Id, Ep_2440000, RAdeg, DEdeg, BTmag, VTmag, Flag, e_RAdeg, e_DEdeg, 
                DE_RA, theta, sign_z, e_incl, e_vert );
-            cur++;
             }
          }
       private void save_solar_hp(string filename)
@@ -895,7 +893,7 @@ namespace CreateAstronomyDatabase
          DataSetAstrometryTableAdapters.solar_hpTableAdapter adapter = new CreateAstronomyDatabase.DataSetAstrometryTableAdapters.solar_hpTableAdapter();
          adapter.Connection = connection;
          StreamReader reader = new StreamReader(filename);
-         int n = -1, cur = 0;
+         int n = -1;
          while (true)
             {
             string str = reader.ReadLine();
@@ -926,7 +924,6 @@ namespace CreateAstronomyDatabase
             double alpha = transDUndef(str_mas[i].Trim(), wr).Value;
             i++;
             adapter.Insert(Uid, Id, Ep_2440000, Hp_dc, e_Hp_dc, Hp_ac, e_Hp_ac, r, Delta, alpha);
-            cur++;
             }
          }
       /// <summary>
@@ -937,7 +934,7 @@ namespace CreateAstronomyDatabase
          DataSetAstrometryTableAdapters.solar_haTableAdapter adapter = new CreateAstronomyDatabase.DataSetAstrometryTableAdapters.solar_haTableAdapter();
          adapter.Connection = connection;
          StreamReader reader = new StreamReader(filename);
-         int n = -1, cur = 0;
+         int n = -1;
          while (true)
             {
             string str = reader.ReadLine();
@@ -966,7 +963,6 @@ namespace CreateAstronomyDatabase
             int flag = transIUndef(str_mas[i].Trim(), wr).Value;
             i++;
             adapter.Insert(Uid, Id, RAdeg, DEdeg, Ep_2440000, delay, theta, e_lambda, flag); 
-            cur++;
             }
          }
       /// <summary>
@@ -1015,7 +1011,6 @@ namespace CreateAstronomyDatabase
          DataSetAstrometryTableAdapters.h_dm_corTableAdapter adapter = new CreateAstronomyDatabase.DataSetAstrometryTableAdapters.h_dm_corTableAdapter();
          adapter.Connection = connection;
          StreamReader reader = new StreamReader(filename);
-         int cur = 0;
          Dictionary <Guid,Dictionary<int,object[]>> comion= new  Dictionary<Guid,Dictionary<int,object[]>>();
          while (true)
             {
@@ -1029,7 +1024,6 @@ namespace CreateAstronomyDatabase
             if (len != str_mas.Length)
                break;
             int i = 0;
-            cur++;
             string CCDM = str_mas[i].Trim();
             i++;
             // Every CCDM here must already exist in h_dm_com; otherwise the load throws before
@@ -1078,7 +1072,6 @@ namespace CreateAstronomyDatabase
             if (comion.ContainsKey(CCDMId))
                { // not first
                Dictionary<int, object[]> dic_1 = comion[CCDMId];
-               Dictionary<int, string> dic2 = null;
                if (dic_1.ContainsKey(HIP))
                   { // not first
                   row1 = dic_1[HIP];
@@ -1132,7 +1125,6 @@ namespace CreateAstronomyDatabase
                // order in the file.
                List<int> lst_seq = new List<int>(dic1.Keys);
                lst_seq.Sort();
-               string qq = "";
                List<double> allList = new List<double>();
                foreach (int seq in lst_seq)
                   {
@@ -1158,8 +1150,8 @@ namespace CreateAstronomyDatabase
             }
          }
       /// <summary>
-      /// One row per line with no merging. The comion map is never filled here. A HIP not present
-      /// in hip_main throws KeyNotFoundException at the dic lookup and ends the load.
+      /// One row per line with no merging. A HIP not present in hip_main throws
+      /// KeyNotFoundException at the dic lookup and ends the load.
       /// </summary>
       private void save_hip_dm_g(string filename)
          {
@@ -1168,8 +1160,6 @@ namespace CreateAstronomyDatabase
          DataSetAstrometryTableAdapters.hip_dm_gTableAdapter adapter = new CreateAstronomyDatabase.DataSetAstrometryTableAdapters.hip_dm_gTableAdapter();
          adapter.Connection = connection;
          StreamReader reader = new StreamReader(filename);
-         int cur = 0;
-         Dictionary<Guid, Dictionary<int, object[]>> comion = new Dictionary<Guid, Dictionary<int, object[]>>();
          while (true)
             {
             string str = reader.ReadLine();
@@ -1180,8 +1170,6 @@ namespace CreateAstronomyDatabase
             if (len != str_mas.Length)
                break;
             int i = 0;
-            cur++;
-            object[] row = null;
             Guid Id = Guid.NewGuid();
             int HIP = int.Parse(str_mas[i].Trim());
             i++;
@@ -1237,8 +1225,6 @@ namespace CreateAstronomyDatabase
          DataSetAstrometryTableAdapters.hip_dm_oTableAdapter adapter = new CreateAstronomyDatabase.DataSetAstrometryTableAdapters.hip_dm_oTableAdapter();
          adapter.Connection = connection;
          StreamReader reader = new StreamReader(filename);
-         int cur = 0;
-         Dictionary<Guid, Dictionary<int, object[]>> comion = new Dictionary<Guid, Dictionary<int, object[]>>();
          while (true)
             {
             string str = reader.ReadLine();
@@ -1249,7 +1235,6 @@ namespace CreateAstronomyDatabase
             if (len != str_mas.Length)
                break;
             int i = 0;
-            cur++;
             Guid Id = Guid.NewGuid();
             int HIP = int.Parse(str_mas[i].Trim());
             i++;
@@ -1311,8 +1296,6 @@ namespace CreateAstronomyDatabase
          DataSetAstrometryTableAdapters.hip_dm_vTableAdapter adapter = new CreateAstronomyDatabase.DataSetAstrometryTableAdapters.hip_dm_vTableAdapter();
          adapter.Connection = connection;
          StreamReader reader = new StreamReader(filename);
-         int cur = 0;
-         Dictionary<Guid, Dictionary<int, object[]>> comion = new Dictionary<Guid, Dictionary<int, object[]>>();
          while (true)
             {
             string str = reader.ReadLine();
@@ -1323,7 +1306,6 @@ namespace CreateAstronomyDatabase
             if (len != str_mas.Length)
                break;
             int i = 0;
-            cur++;
             Guid Id = Guid.NewGuid();
             int HIP = int.Parse(str_mas[i].Trim());
             i++;
@@ -1465,9 +1447,6 @@ namespace CreateAstronomyDatabase
          while (true)
             {
             string s2 = s.Substring(cur, 3);
-            // Trim's result is discarded, but int.Parse accepts leading and trailing spaces by
-            // default, so padded groups still count.
-            s2.Trim();
             try
                {
                int v = int.Parse(s2);
@@ -1497,7 +1476,6 @@ namespace CreateAstronomyDatabase
          adapter.Connection = connection;
          StreamReader reader = new StreamReader(filename);
          int len = -1;
-         int cur = 0;
          Dictionary<int, Guid> dic=this.hip;
          while (true)
             {
@@ -1509,7 +1487,6 @@ namespace CreateAstronomyDatabase
             if (len != str_mas.Length)
                break;
             int i = 0;
-            cur++;
             Guid Id = Guid.NewGuid();
             int HIP = int.Parse(str_mas[i]);
             i++;
@@ -1534,7 +1511,6 @@ namespace CreateAstronomyDatabase
          DataSetAstrometryTableAdapters.tyc_mainTableAdapter adapter = new CreateAstronomyDatabase.DataSetAstrometryTableAdapters.tyc_mainTableAdapter();
          adapter.Connection = connection;
          StreamReader reader = new StreamReader(filename);
-         int cur = 0, cur1 = 0;
          while (true)
             {
             string str = reader.ReadLine();
@@ -1544,7 +1520,6 @@ namespace CreateAstronomyDatabase
                len = str_mas.Length;
             if (len != str_mas.Length) break;
             int i = 0;
-            cur1++;
             Guid Id = Guid.NewGuid();
             string Catalog = str_mas[i].Trim();
             i++;
@@ -1621,15 +1596,12 @@ namespace CreateAstronomyDatabase
             double? F2 = transDUndef(str_mas[i].Trim(), wr);
             i++;
             int? HIP = null;
-            int cc, cc1 = 0; 
             try
                {
                HIP = int.Parse(str_mas[i].Trim());
-                  cc=0;
                }
             catch (Exception e)
                {
-               cc1 = 1;
                }
             i++;
             double? BTmag = transDUndef(str_mas[i].Trim(), wr);
@@ -1724,7 +1696,6 @@ namespace CreateAstronomyDatabase
          adapter.Connection = connection;
          StreamReader reader = new StreamReader(filename);
          int len = -1;
-         int cur = 0;
          while (true)
             {
             string str = reader.ReadLine();
@@ -1736,7 +1707,6 @@ namespace CreateAstronomyDatabase
             // of the file stops at the first line with a different field count.
             if (len != str_mas.Length) return;
             int i = 0;
-            cur++;
             Guid Id = Guid.NewGuid();
             string Catalog = str_mas[i].Trim();
             i++;
@@ -1801,7 +1771,7 @@ namespace CreateAstronomyDatabase
             double? F2 = transDUndef(str_mas[i].Trim(), wr);
             i++;
             // HIP_number is NOT NULL and parsed strictly; a blank field throws.
-            int HIP_number = int.Parse((str_mas[i]));
+            int HIP_number = int.Parse(str_mas[i]);
             i++;
             double? BTmag = transDUndef(str_mas[i].Trim(), wr);
             i++;
@@ -1952,7 +1922,6 @@ namespace CreateAstronomyDatabase
          adapter.Connection = connection;
          StreamReader reader = new StreamReader(filename);
          int len = -1;
-         int cur = 0;
          Dictionary<int, Guid> dic = this.hip;
          Dictionary<string, Guid> ccdm = new Dictionary<string, Guid>();
          while (true)
@@ -2055,7 +2024,6 @@ namespace CreateAstronomyDatabase
                Nsys, Ncomp, Nparm, Ncorr, COMP, seq, comp_id, HIP, Hp, e_Hp, BT, e_BT, VT, e_VT,
                   RAdeg, DEdeg, Plx, pmRA, pmDE, e_RAdeg, e_DEdeg, e_Plx, e_pmRA, e_pmDE,
                   refField, theta, rho, d_theta, d_rho, seq_ref, flag);
-            cur++;
             }
          }
 
@@ -2069,7 +2037,6 @@ namespace CreateAstronomyDatabase
          adapter.Connection = connection;
          StreamReader reader = new StreamReader(filename);
          int len = -1;
-         int cur = 0;
          Dictionary<int, Guid> dic = this.hip;
          while (true)
             {
@@ -2132,7 +2099,6 @@ namespace CreateAstronomyDatabase
             adapter.Insert(Id, HIP, HIPId, NewVar, SpType, HvarType, VarType, n_VarType, 
                maxMag, l_minMag, minMag, log_sA_A, Period, log_sP, Ep_2440000, q_Ep_2440000, 
                morePhoto, Notes, VarName, period_Literature, epoch, max, min, Band, refFlag);
-            cur++;
             }
          }
 
@@ -2147,7 +2113,6 @@ namespace CreateAstronomyDatabase
          adapter.Connection = connection;
          StreamReader reader = new StreamReader(filename);
          int len = -1;
-         int cur = 0;
          Dictionary<int, Guid> dic = this.hip;
          while (true)
             {
@@ -2210,7 +2175,6 @@ namespace CreateAstronomyDatabase
             adapter.Insert(Id, HIP, HIPId, NewVar, SpType, HvarType, VarType, n_VarType,
                maxMag, l_minMag, minMag, med_Hp, A, e_A, Blank1, Blank2,
                morePhoto, Notes, VarName, period, Ep_2440000, max, min, Band, refFlag);
-            cur++;
             }
          }
  #endregion
@@ -2232,15 +2196,8 @@ namespace CreateAstronomyDatabase
                }
             catch (Exception)
                {
-               try
-                  {
-                  createDB();
-                  throw new Exception("Press button once again");
-                  }
-               catch (Exception e)
-                  {
-                  throw;
-                  }
+               createDB();
+               throw new Exception("Press button once again");
                }
             }
          }
