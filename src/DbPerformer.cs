@@ -1011,7 +1011,7 @@ namespace CreateAstronomyDatabase
          DataSetAstrometryTableAdapters.h_dm_corTableAdapter adapter = new CreateAstronomyDatabase.DataSetAstrometryTableAdapters.h_dm_corTableAdapter();
          adapter.Connection = connection;
          StreamReader reader = new StreamReader(filename);
-         Dictionary <Guid,Dictionary<int,object[]>> comion= new  Dictionary<Guid,Dictionary<int,object[]>>();
+         Dictionary <Guid,Dictionary<int,object[]>> groups= new  Dictionary<Guid,Dictionary<int,object[]>>();
          while (true)
             {
             string str = reader.ReadLine();
@@ -1052,8 +1052,8 @@ namespace CreateAstronomyDatabase
             i++;
             int seq_ref = int.Parse(str_mas[i].Trim());
             i++;
-            // flag is kept untrimmed because Get reads it in fixed three-character groups, and
-            // trimming would shift them.
+            // flag is kept untrimmed because GetCorrelation reads it in fixed three-character
+            // groups, and trimming would shift them.
             string flag = str_mas[i];
             object[] row = new object[10]; // the last item holds the correlation strings
             row[0] = RAdeg;
@@ -1069,12 +1069,12 @@ namespace CreateAstronomyDatabase
             Dictionary<int, string> dic1 = null;
             // The inner "not first" branch throws on a repeated seq_ref. The "first" branches
             // start a fresh map, so only within one pair does a repeated seq_ref fail.
-            if (comion.ContainsKey(CCDMId))
+            if (groups.ContainsKey(CCDMId))
                { // not first
-               Dictionary<int, object[]> dic_1 = comion[CCDMId];
-               if (dic_1.ContainsKey(HIP))
+               Dictionary<int, object[]> dic2 = groups[CCDMId];
+               if (dic2.ContainsKey(HIP))
                   { // not first
-                  row1 = dic_1[HIP];
+                  row1 = dic2[HIP];
                   dic1 = row1[row1.Length - 1] as Dictionary<int, string>;
                   if (dic1.ContainsKey(seq_ref))
                      throw new Exception();
@@ -1086,7 +1086,7 @@ namespace CreateAstronomyDatabase
                   }
                else
                   { // first
-                  dic_1[HIP] = row;
+                  dic2[HIP] = row;
                   dic1 = new Dictionary<int, string>();
                   row[row.Length - 1] = dic1;
                   }
@@ -1098,15 +1098,15 @@ namespace CreateAstronomyDatabase
                row[row.Length - 1] = dic1;
                Dictionary<int, object[]> dic2 = new Dictionary<int, object[]>();
                dic2[HIP] = row;
-               comion[CCDMId] = dic2;
+               groups[CCDMId] = dic2;
                }
             // Stores the correlation string for both new and existing groups. For a new group
             // under a known CCDM this is the only place its first entry is written.
             dic1[seq_ref] = flag;
             }
-         foreach (Guid CCDMId in comion.Keys)
+         foreach (Guid CCDMId in groups.Keys)
             {
-            Dictionary<int, object[]> dic2 = comion[CCDMId];
+            Dictionary<int, object[]> dic2 = groups[CCDMId];
             foreach (int HIP in dic2.Keys)
                {
                int count = 0;
@@ -1128,24 +1128,24 @@ namespace CreateAstronomyDatabase
                List<double> allList = new List<double>();
                foreach (int seq in lst_seq)
                   {
-                  List<double> lst = Get(dic1[seq]);
+                  List<double> lst = GetCorrelation(dic1[seq]);
                   allList.AddRange(lst);
                   }
-               double[] list = new double[allList.Count];
+               double[] correlation = new double[allList.Count];
                for (int ii = 0; ii < allList.Count; ii++)
-                  list[ii] = allList[ii];
+                  correlation[ii] = allList[ii];
                MemoryStream memoryStream = new MemoryStream();
                System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatter =
                      new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
                // The double[] is stored BinaryFormatter-serialized, so reading the blob back needs
                // BinaryFormatter with the same array type.
-               binaryFormatter.Serialize(memoryStream, list);
+               binaryFormatter.Serialize(memoryStream, correlation);
                string CCDM = invCCDM[CCDMId];
                // One merged row per pair: the seq argument is 0 and Count is the total number of
                // decoded values over all its lines.
                adapter.Insert(Guid.NewGuid(), CCDM, CCDMId, HIP, RAdeg, 
                   DEdeg, pmRA, pmDE, Nstar, N1, N2, COMP, comp_id, 
-                  0, list.Length, memoryStream.GetBuffer());
+                  0, correlation.Length, memoryStream.GetBuffer());
                }
             }
          }
@@ -1202,7 +1202,7 @@ namespace CreateAstronomyDatabase
             i++;
             // The correlation field is passed untrimmed so its three-character groups keep their
             // positions.
-            List<double> lst = Get(str_mas[i]);
+            List<double> lst = GetCorrelation(str_mas[i]);
             double[] correlation = new double[lst.Count];
             for (int ii=0;ii<lst.Count;ii++)
                correlation[ii] = lst[ii]; 
@@ -1273,7 +1273,7 @@ namespace CreateAstronomyDatabase
             i++;
             string flag = str_mas[i].Trim();
             i++;
-            List<double> lst = Get(str_mas[i]);
+            List<double> lst = GetCorrelation(str_mas[i]);
             double[] correlation = new double[lst.Count];
             for (int ii = 0; ii < lst.Count; ii++)
                correlation[ii] = lst[ii];
@@ -1332,7 +1332,7 @@ namespace CreateAstronomyDatabase
             i++;
             string Notes = str_mas[i].Trim();
             i++;
-            List<double> lst = Get(str_mas[i]);
+            List<double> lst = GetCorrelation(str_mas[i]);
             double[] correlation = new double[lst.Count];
             for (int ii = 0; ii < lst.Count; ii++)
                correlation[ii] = lst[ii];
@@ -1438,9 +1438,9 @@ namespace CreateAstronomyDatabase
       /// int v, and the stored value is l = (v - 450) / 349.5 degrees, then sin(l). For example
       /// v = 0 gives -1.2876° and about -0.02247, and v = 450 gives 0. Decoding stops at the first
       /// group that is not an integer, or exactly at the end. An empty string, or one whose length
-      /// is not a multiple of 3, makes the Substring outside the try throw out of Get.
+      /// is not a multiple of 3, makes the Substring outside the try throw out of GetCorrelation.
       /// </summary>
-      private List<double> Get(string s)
+      private List<double> GetCorrelation(string s)
          {
          int cur = 0;
          List<double> lst = new List<double>();
